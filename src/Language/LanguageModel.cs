@@ -1,0 +1,6 @@
+namespace Language
+{
+    public class LanguageModel
+    {
+    }
+}

@@ -1,0 +1,52 @@
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Http.Features;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.RazorPages;
+using Microsoft.EntityFrameworkCore;
+using TorveTia;
+using Webs.Data;
+namespace TorveTia.Pages
+{
+    /// <summary>
+    /// Setup page for DAL generation, keyed by the same projectNameEn and TableName pair as the
+    /// controller page.
+    /// </summary>
+    public class GenerateDalProModel : PageModel
+    {
+        private readonly IHttpContextAccessor _httpContextAccessor;
+        public string LanguageKey = "";
+
+        public GenerateDalProModel(IHttpContextAccessor httpContextAccessor, IConfiguration configuration)
+        {
+            _httpContextAccessor = httpContextAccessor;
+        }
+
+        /// <summary>
+        /// Both bind from the query string on GET. An empty string means the value was not
+        /// supplied.
+        /// </summary>
+        [BindProperty(SupportsGet = true)]
+        public string projectNameEn { get; set; } = "";
+
+        [BindProperty(SupportsGet = true)]
+        public string TableName { get; set; } = "";
+
+        public void OnGet()
+        {
+            LanguageKey = Language.LanguageDal.GetCheckLogin(_httpContextAccessor);
+            ViewData["Title"] = "TorveTia";
+            ViewData["KeyWords"] = "TorveTia";
+            ViewData["Description"] = "TorveTia";
+            if (TableName == "")
+            {
+                RedirectToPage("Index");
+            }
+            if (projectNameEn == "")
+            {
+                RedirectToPage("Index");
+            }
+        }
+
+       
+    }
+}

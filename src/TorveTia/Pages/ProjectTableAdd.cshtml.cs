@@ -1,0 +1,25 @@
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.RazorPages;
+
+namespace TorveTia.Pages {
+    public class ProjectTableAddModel : PageModel
+    {
+        public string LanguageKey = "";
+        [BindProperty(SupportsGet = true)]
+        public string projectNameEn { get; set; } = "";
+        private readonly IHttpContextAccessor _httpContextAccessor;
+        public ProjectTableAddModel(IHttpContextAccessor httpContextAccessor, IConfiguration configuration)
+        {
+            _httpContextAccessor = httpContextAccessor;
+        }
+        public void OnGet()
+        {
+            LanguageKey = Language.LanguageDal.GetCheckLogin(_httpContextAccessor);
+            ViewData["Title"] = "TorveTia";
+            ViewData["KeyWords"] = "TorveTia";
+            ViewData["Description"] = "TorveTia";
+            if (projectNameEn == "") RedirectToPage("Index");
+        }
+    }
+}

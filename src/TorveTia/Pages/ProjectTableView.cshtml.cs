@@ -1,0 +1,28 @@
+using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Mvc;
+using Microsoft.AspNetCore.Mvc.RazorPages;
+
+namespace TorveTia.Pages {
+    public class ProjectTableViewModel : PageModel
+    {
+        public string LanguageKey = "";
+        [BindProperty(SupportsGet = true)]
+        public string projectNameEn { get; set; } = "";
+        private readonly IHttpContextAccessor _httpContextAccessor;
+        public ProjectTableViewModel(IHttpContextAccessor httpContextAccessor, IConfiguration configuration)
+        {
+            _httpContextAccessor = httpContextAccessor;
+        }
+        [BindProperty(SupportsGet = true)]
+        public int TableID { get; set; }
+        public void OnGet()
+        {
+            LanguageKey = Language.LanguageDal.GetCheckLogin(_httpContextAccessor);
+            ViewData["Title"] = "TorveTia";
+            ViewData["KeyWords"] = "TorveTia";
+            ViewData["Description"] = "TorveTia";
+            if (TableID < 0) RedirectToPage("Index");
+            if (projectNameEn == "") RedirectToPage("Index");
+        }
+    }
+}

@@ -1,0 +1,89 @@
+#pragma warning disable 1591
+
+namespace Webs.Pages.Project
+{
+    #line default
+    using System;
+    using System.Threading.Tasks;
+    using Microsoft.AspNetCore.Mvc;
+    using Microsoft.AspNetCore.Mvc.Rendering;
+    using Microsoft.AspNetCore.Mvc.ViewFeatures;
+#nullable restore
+#line (1,13)-(2,13) 6 "E:\TorveTia\TorveTia\Pages\Project\GenerateModel.cshtml"
+using TorveTia.Pages;
+
+#line default
+#line hidden
+#nullable disable
+#nullable restore
+#line (2,13)-(3,13) 6 "E:\TorveTia\TorveTia\Pages\Project\GenerateModel.cshtml"
+using Tools;
+
+#line default
+#line hidden
+#nullable disable
+    [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Pages/Project/GenerateModel.cshtml")]
+    [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
+    #nullable restore
+    internal sealed class Pages_Project_GenerateModel : global::Microsoft.AspNetCore.Mvc.RazorPages.Page
+    #nullable disable
+    {
+        #pragma warning disable 1998
+        public async override global::System.Threading.Tasks.Task ExecuteAsync()
+        {
+            WriteLiteral("<div style=\"width:80%;  margin:0 auto;margin-top:20px; background-color:#fff; " +
+            "border-radius:6px; padding:20px; line-height:36px;\">\r\n<pre id=\"modelCodeD" +
+            "isplay\" style=\" padding: 10px;\"></pre>\r\n</div>\r\n<script>\r\n\r\n    fetch(`/api/G" +
+            "enerate/GenerateModel/");
+#nullable restore
+#line (11,39)-(11,70) 10 "E:\TorveTia\TorveTia\Pages\Project\GenerateModel.cshtml"
+Write(Uri.EscapeDataString(Model.projectNameEn ?? string.Empty));
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral("/");
+#nullable restore
+#line (11,75)-(11,99) 10 "E:\TorveTia\TorveTia\Pages\Project\GenerateModel.cshtml"
+Write(Uri.EscapeDataString(Model.TableName ?? string.Empty));
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral(@"`)
+            .then(response => response.json())
+            .then(data => {
+                if (data.success) {
+                    document.getElementById(""modelCodeDisplay"").textContent = data.modelCode;
+                } else {
+                alert(""");
+#nullable restore
+#line (16,24)-(16,92) 10 "E:\TorveTia\TorveTia\Pages\Project\GenerateModel.cshtml"
+Write(Tools.TranslationService.GetTranslation(Model.LanguageKey.ToLower(), "ShengChengShiBai"));
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral(@""": "" + data.message);
+                }
+            });
+    
+</script>");
+        }
+        #pragma warning restore 1998
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public global::Microsoft.AspNetCore.Mvc.ViewFeatures.IModelExpressionProvider ModelExpressionProvider { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public global::Microsoft.AspNetCore.Mvc.IUrlHelper Url { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public global::Microsoft.AspNetCore.Mvc.IViewComponentHelper Component { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public global::Microsoft.AspNetCore.Mvc.Rendering.IJsonHelper Json { get; private set; } = default!;
+        [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
+        public global::Microsoft.AspNetCore.Mvc.Rendering.IHtmlHelper<TorveTia.Pages.GenerateModelModel> Html { get; private set; } = default!;
+        #nullable disable
+        public global::Microsoft.AspNetCore.Mvc.ViewFeatures.ViewDataDictionary<TorveTia.Pages.GenerateModelModel> ViewData => (global::Microsoft.AspNetCore.Mvc.ViewFeatures.ViewDataDictionary<TorveTia.Pages.GenerateModelModel>)PageContext?.ViewData;
+        public TorveTia.Pages.GenerateModelModel Model => ViewData.Model;
+    }
+}
+#pragma warning restore 1591
