@@ -39,19 +39,19 @@ namespace Language
                     else
                     {
                         // Cookie值为空时跳转到语言选择页面
-                        context.Response.Redirect("Languages");
+                        context.Response.Redirect("/Languages");
                     }
                 }
                 else
                 {
                     // Cookie不存在时跳转到语言选择页面
-                    context.Response.Redirect("Languages");
+                    context.Response.Redirect("/Languages");
                 }
             }
             catch (Exception ex)
             {
                 Console.WriteLine("登录验证失败: " + ex.Message);
-                httpContextAccessor.HttpContext?.Response.Redirect("Languages"); // 异常时跳转到语言选择页面
+                httpContextAccessor.HttpContext?.Response.Redirect("/Languages"); // 异常时跳转到语言选择页面
             }
 
             return Cookie2; // 返回处理后的Cookie值

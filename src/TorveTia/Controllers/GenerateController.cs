@@ -1,7 +1,7 @@
 using Language;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
-using Project.ProjectTableList;
+using static Project.ProjectTableList;
 using System.Text;
 using Tools;
 

@@ -1,7 +1,7 @@
 using Language;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
-using Project.ProjectTableList;
+using static Project.ProjectTableList;
 using System.Data;
 using System.Text;
 using Tools;
@@ -136,10 +136,9 @@ namespace TorveTia.Controllers
                 // SqlDbType.NVarChar, 100) { Value = Model.Name },
                 builder.AppendLine($"                new SqlParameter(\"@{field.FieldName}\", SqlDbType.{GetSqlDbType(field.DataType)}, {GetFieldLength(field)}) {{ Value = Model.{field.FieldName} }},");
             }
-            // Length - 3 points at the comma of the last parameter line only when AppendLine ends
-            // lines with "\r\n" (…},\r\n). The offset therefore depends on a two-character
-            // Environment.NewLine. At least one field is required.
-            builder.Remove(builder.Length - 3, 1); // Remove the last comma
+            // The last parameter's comma sits just before Environment.NewLine. At least one field
+            // is required.
+            builder.Remove(builder.Length - Environment.NewLine.Length - 1, 1); // Remove the last comma
             builder.AppendLine("            };");
             builder.AppendLine($"    return SQLRUN.ExecuteStoredProcedureReturnValue(\"{table.TableName}_Add\", parameters);");
             builder.AppendLine("}");
@@ -170,7 +169,7 @@ namespace TorveTia.Controllers
             {
                 builder.AppendLine($"                new SqlParameter(\"@{field.FieldName}\", SqlDbType.{GetSqlDbType(field.DataType)}, {GetFieldLength(field)}) {{ Value = Model.{field.FieldName} }},");
             }
-            builder.Remove(builder.Length - 3, 1); // Remove the last comma
+            builder.Remove(builder.Length - Environment.NewLine.Length - 1, 1); // Remove the last comma
             builder.AppendLine("            };");
             builder.AppendLine($"    return SQLRUN.ExecuteStoredProcedureReturnValue(\"{table.TableName}_Update\", parameters);");
             builder.AppendLine("}");

@@ -6,7 +6,7 @@ using Tools;
 using Microsoft.AspNetCore.Mvc;
 using System.Threading.Tasks;
 using System.Text;
-using Project.ProjectTableList;
+using static Project.ProjectTableList;
 using System.Text.Json;
 using Language;
 using Microsoft.AspNetCore.Http;

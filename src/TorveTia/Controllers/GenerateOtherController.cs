@@ -1,6 +1,6 @@
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.WebUtilities;
-using Project.ProjectTableList;
+using static Project.ProjectTableList;
 using System.Text;
 using System.Text.Json;
 using Tools;

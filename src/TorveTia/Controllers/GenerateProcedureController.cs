@@ -95,7 +95,7 @@ namespace TorveTia.Controllers
             {
                 sb.AppendLine($"    @{field.FieldName} {ConvertToSqlType(field)},");
             }
-            sb.Remove(sb.Length - 3, 1); // 删除最后一个逗号
+            sb.Remove(sb.Length - Environment.NewLine.Length - 1, 1); // 删除最后一个逗号
             sb.AppendLine("as");
             sb.AppendLine("begin");
             sb.AppendLine($"    insert into [dbo].[{table.TableName}] ({string.Join(", ", table.Fields.Select(f => "[" + f.FieldName + "]"))})");
@@ -152,7 +152,7 @@ namespace TorveTia.Controllers
             {
                 sb.AppendLine($"    @{field.FieldName} {ConvertToSqlType(field)}{(field.IsNotNull ? " NOT NULL" : "")},");
             }
-            sb.Remove(sb.Length - 3, 1); // 删除最后一个逗号
+            sb.Remove(sb.Length - Environment.NewLine.Length - 1, 1); // 删除最后一个逗号
             sb.AppendLine("AS");
             sb.AppendLine("begin");
             sb.AppendLine($"    update [dbo].[{table.TableName}]");

@@ -1,7 +1,7 @@
 using ApiResponse;
 using Microsoft.AspNetCore.Mvc;
 using Project;
-using Project.ProjectTableList;
+using static Project.ProjectTableList;
 using System.Linq;
 using System.Text;
 using System.Text.Json;
@@ -75,9 +75,9 @@ namespace TorveTia.Controllers
                 string defaultIF = field.DefaultValue != "" ? "DEFAULT" : "";
                 sb.AppendLine($"    [{field.FieldName}] {type} {identity} {notNull} {primaryKey} {defaultIF} {GetDefaultValue(field)} ,");
             }
-            // Length - 3 expects the last line to end with ",\r\n", so this removes the final
-            // comma. With no fields it would remove a different character.
-            sb.Remove(sb.Length - 3, 1); // 移除最后一个逗号
+            // The final comma sits just before Environment.NewLine. With no fields it would remove
+            // a different character.
+            sb.Remove(sb.Length - Environment.NewLine.Length - 1, 1); // 移除最后一个逗号
             sb.AppendLine($");");
             return sb.ToString();
         }
@@ -143,7 +143,7 @@ namespace TorveTia.Controllers
             }
             // The fixed LogAbout line always ends with a comma, so this removal has a comma to
             // take even when Fields is empty.
-            sb.Remove(sb.Length - 3, 1); // 移除最后一个逗号
+            sb.Remove(sb.Length - Environment.NewLine.Length - 1, 1); // 移除最后一个逗号
             sb.AppendLine($");");
             return sb.ToString();
         }

@@ -4,7 +4,6 @@ using Microsoft.Extensions.Configuration;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;
-using TorveTia.Language;
 using Microsoft.AspNetCore.Mvc;
 
 

@@ -43,14 +43,14 @@ namespace TorveTia.Pages
                 // A relative path resolves against the process working directory. A missing file
                 // counts as an empty list.
                 string filePath = "ProjectData/DateType.json";
-                if (!File.Exists(filePath))
+                if (!System.IO.File.Exists(filePath))
                 {
                     managerList = new List<DateType.DateTypeModel>();
                 }
                 else
                 {
                     // 从文件中读取 JSON 数据
-                    string jsonData = File.ReadAllText(filePath);
+                    string jsonData = System.IO.File.ReadAllText(filePath);
 
                     // 使用 System.Text.Json 反序列化 JSON 数据
                     managerList = JsonSerializer.Deserialize<List<DateType.DateTypeModel>>(jsonData) ?? new List<DateType.DateTypeModel>();

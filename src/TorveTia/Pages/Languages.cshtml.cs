@@ -1,5 +1,4 @@
 using Microsoft.AspNetCore.Mvc.RazorPages;
-using TorveTia.Language;
 
 namespace TorveTia.Pages
 {

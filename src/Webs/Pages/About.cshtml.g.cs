@@ -27,12 +27,10 @@ using Tools
     ;
 #nullable restore
 #line 2 "G:\Projects\TorveTia\TorveTia\127.0.0.1_5000\Pages\_ViewImports.cshtml"
-using Tools.Deal
 
 #line default
 #line hidden
 #nullable disable
-    ;
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemMetadataAttribute("Identifier", "/Pages/About.cshtml")]
     [global::System.Runtime.CompilerServices.CreateNewOnMetadataUpdateAttribute]
     internal sealed class Pages_About : global::Microsoft.AspNetCore.Mvc.RazorPages.Page
@@ -274,7 +272,7 @@ WriteAttributeValue("", 8599, Model.LanguageKey.ToLower(), 8599, 28, false);
             BeginWriteAttribute("lay-tips", " lay-tips=\"", 9123, "\"", 9218, 1);
 #nullable restore
 #line 157 "G:\Projects\TorveTia\TorveTia\127.0.0.1_5000\Pages\About.cshtml"
-WriteAttributeValue("", 9134, Tools.TranslationService.GetTranslation(Model.LanguageKey.ToLower(), " YaozhichiO"), 9134, 84, false);
+WriteAttributeValue("", 9134, Tools.TranslationService.GetTranslation(Model.LanguageKey.ToLower(), "YaozhichiO"), 9134, 84, false);
 
 #line default
 #line hidden

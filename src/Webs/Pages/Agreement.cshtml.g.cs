@@ -19,7 +19,6 @@ using Webs;
 #nullable disable
 #nullable restore
 #line 2 "D:\WebsAi\TorveTia\TorveTia\Pages\_ViewImports.cshtml"
-using TorveTia.Components;
 
 #line default
 #line hidden
