@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Razor.Hosting;
+using Microsoft.Extensions.FileProviders;
 
 // src/Webs/Pages 中已编译为 C# 的页面，按其视图路径注册为 Razor 页面
 [assembly: RazorCompiledItem(typeof(Webs.Pages.Pages_About), "mvc.1.0.razor-page", "/Pages/About.cshtml")]
@@ -25,6 +26,12 @@ builder.Services.AddHttpContextAccessor();
 var app = builder.Build();
 
 app.UseStaticFiles();
+// stubs/ 中 layuiAdmin 模板 index 模块的替代，视图从 /js/layuiadmin/lib/index.js 加载
+app.UseStaticFiles(new StaticFileOptions
+{
+    FileProvider = new PhysicalFileProvider(Path.GetFullPath(Path.Combine(app.Environment.ContentRootPath, "../../stubs"))),
+    RequestPath = "/js/layuiadmin/lib"
+});
 app.UseRouting();
 app.MapControllers();
 app.MapRazorPages();

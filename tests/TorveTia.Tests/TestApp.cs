@@ -23,6 +23,8 @@ namespace TorveTia.Tests
             DataDirectory = Path.Combine(root, "ProjectData");
             Directory.CreateDirectory(DataDirectory);
             File.Copy(Path.Combine(AppContext.BaseDirectory, "ProjectData", "DateType.json"), Path.Combine(DataDirectory, "DateType.json"));
+            // The factory finds the app's content root from the test's own folder.
+            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
             factory = new WebApplicationFactory<Program>();
             Client = factory.CreateClient(new WebApplicationFactoryClientOptions { AllowAutoRedirect = false });
             Directory.SetCurrentDirectory(root);

@@ -65,7 +65,7 @@ Write(Tools.TranslationService.GetTranslation(Model.LanguageKey.ToLower(), "Shen
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral(@""": "" + data.message);
+            WriteLiteral(@""" + "": "" + data.message);
                 }
         }); 
 

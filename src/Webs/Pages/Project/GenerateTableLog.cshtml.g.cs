@@ -64,7 +64,7 @@ Write(Tools.TranslationService.GetTranslation(Model.LanguageKey.ToLower(), "Shen
 #line default
 #line hidden
 #nullable disable
-            WriteLiteral(@""": "" + data.message);
+            WriteLiteral(@""" + "": "" + data.message);
                 }
             });
 
