@@ -22,6 +22,8 @@ builder.Services.AddRazorPages();
 // JSON 保留 C# 属性名（视图读取 ProjectNameEn、code、msg 等）
 builder.Services.AddControllers().AddJsonOptions(options => options.JsonSerializerOptions.PropertyNamingPolicy = null);
 builder.Services.AddHttpContextAccessor();
+// 视图输出各语言文字本身，不转成字符实体（脚本中的提示文字也要可读）
+builder.Services.Configure<Microsoft.Extensions.WebEncoders.WebEncoderOptions>(options => options.TextEncoderSettings = new System.Text.Encodings.Web.TextEncoderSettings(System.Text.Unicode.UnicodeRanges.All));
 
 var app = builder.Build();
 
