@@ -64,8 +64,28 @@ namespace TorveTia.Tests
                 Assert.Contains("Primary key", html);
             }
             Assert.Contains("/api/DefaultAttributes/loadFields", await app.Client.GetStringAsync("/Project/ProjectTableAdd?projectNameEn=Shop"));
+            // The field rows have inputs named Remarks too; the table sends its own
+            foreach (var page in new[] { "/Project/ProjectTableAdd?projectNameEn=Shop", "/Project/ProjectTableEdt?projectNameEn=Shop&TableID=1" })
+            {
+                Assert.Contains("Remarks: $('#Remarks').val(),", await app.Client.GetStringAsync(page));
+            }
             Assert.Equal(200, (int)(await app.Client.GetAsync("/js/fieldEditor.js")).StatusCode);
             Assert.Contains("lay-href", await app.Client.GetStringAsync("/js/layuiadmin/lib/index.js"));
+        }
+
+        [Fact]
+        public async Task The_table_list_row_buttons_are_short_enough_for_their_column_in_every_language()
+        {
+            // The action column is 1080 px wide: measured in Chromium, texts of 97 units fit and of 114 overflow (a CJK letter counts two)
+            foreach (var language in new[] { "en", "zh-cn", "zh-tw", "es", "de", "fr", "ru", "ja", "ko" })
+            {
+                using var app = new TestApp(language);
+                var html = await app.Client.GetStringAsync("/Project/ProjectTableList?projectNameEn=Shop");
+                var row = html.Substring(html.IndexOf("id=\"table-content-list\""));
+                var texts = System.Text.RegularExpressions.Regex.Matches(row, "</i>([^<]*)</a>").Select(m => m.Groups[1].Value).ToList();
+                Assert.Equal(11, texts.Count);
+                Assert.True(texts.Sum(t => t.Sum(c => c >= 0x2E80 ? 2 : 1)) <= 100, language + ": " + string.Join(" | ", texts));
+            }
         }
 
         [Fact]
