@@ -77,10 +77,12 @@ namespace TorveTia.Tests
         public async Task The_table_list_row_buttons_are_short_enough_for_their_column_in_every_language()
         {
             // The action column is 1080 px wide: measured in Chromium, texts of 97 units fit and of 114 overflow (a CJK letter counts two)
+            using var app = new TestApp(language: null);
             foreach (var language in new[] { "en", "zh-cn", "zh-tw", "es", "de", "fr", "ru", "ja", "ko" })
             {
-                using var app = new TestApp(language);
-                var html = await app.Client.GetStringAsync("/Project/ProjectTableList?projectNameEn=Shop");
+                var request = new HttpRequestMessage(HttpMethod.Get, "/Project/ProjectTableList?projectNameEn=Shop");
+                request.Headers.Add("Cookie", "TorveTiaCookie=" + language);
+                var html = await (await app.Client.SendAsync(request)).Content.ReadAsStringAsync();
                 var row = html.Substring(html.IndexOf("id=\"table-content-list\""));
                 var texts = System.Text.RegularExpressions.Regex.Matches(row, "</i>([^<]*)</a>").Select(m => m.Groups[1].Value).ToList();
                 Assert.Equal(11, texts.Count);
