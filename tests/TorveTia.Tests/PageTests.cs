@@ -74,6 +74,21 @@ namespace TorveTia.Tests
         }
 
         [Fact]
+        public async Task Stored_names_are_written_as_text_and_carried_encoded_in_links()
+        {
+            using var app = new TestApp();
+            var about = await app.Client.GetStringAsync("/About");
+            Assert.Contains("projectNameEn=${encodeURIComponent(field.ProjectNameEn)}", about);
+            Assert.Contains("<h3>${esc(field.ProjectNameEn)}</h3>", about);
+            Assert.Contains("<cite>${esc(field.ProjectNameCn)}</cite>", about);
+            Assert.Contains("<ul class=\"layui-row layui-col-space10 ct2_hd\" id=\"Category\">", about);
+            Assert.Contains("projectNameEn={{encodeURIComponent(d.ProjectNameEn)}}", await app.Client.GetStringAsync("/Project"));
+            var copy = await app.Client.GetStringAsync("/Project/ProjectTableCopy?projectNameEn=Shop");
+            Assert.Contains("title=\"${layui.util.escape(table.TableName)}\"", copy);
+            Assert.Contains(".catch(() => {", copy);
+        }
+
+        [Fact]
         public async Task The_table_list_row_buttons_are_short_enough_for_their_column_in_every_language()
         {
             // The action column is 1080 px wide: measured in Chromium, texts of 97 units fit and of 114 overflow (a CJK letter counts two)

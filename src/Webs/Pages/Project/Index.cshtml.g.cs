@@ -293,8 +293,8 @@ Write(Tools.TranslationService.GetTranslation(Model.LanguageKey.ToLower(), "Shan
 #line hidden
 #nullable disable
             WriteLiteral("</button>\r\n\r\n    </div>\r\n</script>\r\n\r\n<script type=\"text/html\" id=\"table-con" +
-            "tent-list\"> \r\n    <a lay-href=\"Project/ProjectTableList?projectNameEn={{d.ProjectNa" +
-            "meEn}}\" class=\"layui-btn layui-btn-normal layui-btn-xs\"  lay-text=\"{{d.ProjectNameEn" +
+            "tent-list\"> \r\n    <a lay-href=\"Project/ProjectTableList?projectNameEn={{encodeURIComponent(d.ProjectNa" +
+            "meEn)}}\" class=\"layui-btn layui-btn-normal layui-btn-xs\"  lay-text=\"{{d.ProjectNameEn" +
             "}}{{d.ProjectNameCn}}\"><i class=\"layui-icon layui-icon-theme\"></i>");
 #nullable restore
 #line (183,308)-(183,378) 78 "E:\TorveTia\TorveTia\Pages\Project\Index.cshtml"

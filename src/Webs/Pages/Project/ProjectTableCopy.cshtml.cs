@@ -181,7 +181,7 @@ using Microsoft.AspNetCore.Mvc.TagHelpers;
 #nullable disable
             WriteLiteral("\"; // 引号包裹 Razor 变量\r\n                    }\r\n                    form.render(\'select\'); // 更新 Layui 表单\r\n                });\r\n        }\r\n\r\n        // 填充下拉选择框\r\n        function populateSelect(selectId, projects) {\r\n            var select = document.getElementById(selectId);\r\n            projects.forEach(project => {\r\n                var option = document.createElement(\'option\');\r\n                option.value = project.ProjectNameEn;\r\n                option.text = project.ProjectNameEn;\r\n                select.appendChild(option);\r\n            });\r\n        }\r\n\r\n        // 加载源项目的表列表\r\n        function loadTables(sourceProject) {\r\n            fetch(`/api/ProjectTable/GetAllTables/${sourceProject}`) // 替换为实际获取表列表的 API 路径\r\n                .then(response => response.json())\r\n                .then(tables => {\r\n                    var tableListContainer = document.getElementById(\'tableListContainer\');\r\n                    tableListContainer.innerHTML = \'\'; // 清空表列表\r\n                    tables.data.forEach(table => {\r\n  ");
             WriteLiteral(@"                      var checkboxHtml = `
-                                <input type=""checkbox"" name=""tableCheckbox"" value=""${table.TableID}"" title=""${table.TableName}"" lay-skin=""primary"">
+                                <input type=""checkbox"" name=""tableCheckbox"" value=""${table.TableID}"" title=""${layui.util.escape(table.TableName)}"" lay-skin=""primary"">
                             `;
                         var checkboxDiv = document.createElement('div');
                         checkboxDiv.className = 'layui-input-inline';
@@ -270,7 +270,7 @@ using Microsoft.AspNetCore.Mvc.TagHelpers;
 #line hidden
 #nullable disable
             WriteLiteral(@"',
-                            content: data.msg,
+                            content: data.msg || data.message,
                             time: 5000,
                             resize: false,
                             end: function() {
@@ -278,6 +278,18 @@ using Microsoft.AspNetCore.Mvc.TagHelpers;
                             }
                         });
                     }
+                })
+                .catch(() => {
+                    layer.closeAll();
+                    alert(""");
+#nullable restore
+#line 232 "E:\WebSite\EasyCode\easycodeAlot\Webs\Pages\Project\ProjectTableCopy.cshtml"
+                     Write(Tools.TranslationService.GetTranslation(Model.LanguageKey.ToLower(), "CuoWu"));
+
+#line default
+#line hidden
+#nullable disable
+            WriteLiteral(@"！！"");
                 });
         };
     });
