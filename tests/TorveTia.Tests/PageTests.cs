@@ -89,6 +89,18 @@ namespace TorveTia.Tests
         }
 
         [Fact]
+        public async Task Pages_missing_their_project_or_table_go_back_to_the_project_list()
+        {
+            using var app = new TestApp();
+            foreach (var page in new[] { "/Project/GenerateModel?projectNameEn=Shop", "/Project/GenerateDalSql?TableName=Orders", "/Project/ProjectEdt", "/Project/ProjectTableEdt?projectNameEn=Shop&TableID=-1", "/Project/ProjectTableList" })
+            {
+                var response = await app.Client.GetAsync(page);
+                Assert.Equal(302, (int)response.StatusCode);
+                Assert.Equal("/Project", response.Headers.Location.OriginalString);
+            }
+        }
+
+        [Fact]
         public async Task The_table_list_row_buttons_are_short_enough_for_their_column_in_every_language()
         {
             // The action column is 1080 px wide: measured in Chromium, texts of 97 units fit and of 114 overflow (a CJK letter counts two)

@@ -31,7 +31,7 @@ namespace TorveTia.Pages
         [BindProperty(SupportsGet = true)]
         public string TableName { get; set; } = "";
 
-        public void OnGet()
+        public IActionResult OnGet()
         {
             LanguageKey = Language.LanguageDal.GetCheckLogin(_httpContextAccessor);
             ViewData["Title"] = "TorveTia";
@@ -39,12 +39,13 @@ namespace TorveTia.Pages
             ViewData["Description"] = "TorveTia";
             if (TableName == "")
             {
-                RedirectToPage("Index");
+                return RedirectToPage("Index");
             }
             if (projectNameEn == "")
             {
-                RedirectToPage("Index");
+                return RedirectToPage("Index");
             }
+            return Page();
         }
 
        

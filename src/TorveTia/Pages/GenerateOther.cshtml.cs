@@ -15,14 +15,15 @@ namespace TorveTia.Pages {
         {
             _httpContextAccessor = httpContextAccessor;
         }
-        public void OnGet()
+        public IActionResult OnGet()
         {
             LanguageKey = Language.LanguageDal.GetCheckLogin(_httpContextAccessor);
             ViewData["Title"] = "TorveTia";
             ViewData["KeyWords"] = "TorveTia";
             ViewData["Description"] = "TorveTia";
-            if (TableName == "") RedirectToPage("Index");
-            if (projectNameEn == "") RedirectToPage("Index");
+            if (TableName == "") return RedirectToPage("Index");
+            if (projectNameEn == "") return RedirectToPage("Index");
+            return Page();
         }
     }
 }

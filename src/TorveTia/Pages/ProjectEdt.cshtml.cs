@@ -16,15 +16,15 @@ namespace TorveTia.Pages {
             _httpContextAccessor = httpContextAccessor;
         }
         public ProjectModel Model { get; set; }
-        public void OnGet()
+        public IActionResult OnGet()
         {
             LanguageKey = Language.LanguageDal.GetCheckLogin(_httpContextAccessor);
             ViewData["Title"] = "TorveTia";
             ViewData["KeyWords"] = "TorveTia";
             ViewData["Description"] = "TorveTia";
-            dataBinds();
+            return dataBinds();
         }
-        public void dataBinds()
+        public IActionResult dataBinds()
         {
             const string filePath = "ProjectData/Projects.json";
             if (ProjectID != -1)
@@ -44,8 +44,9 @@ namespace TorveTia.Pages {
             }
             else
             {
-                RedirectToPage("Index");
+                return RedirectToPage("Index");
             }
+            return Page();
         }
     }
 }

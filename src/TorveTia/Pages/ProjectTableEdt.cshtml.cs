@@ -15,14 +15,15 @@ namespace TorveTia.Pages {
         }
         [BindProperty(SupportsGet = true)]
         public int TableID { get; set; }
-        public void OnGet()
+        public IActionResult OnGet()
         {
             LanguageKey = Language.LanguageDal.GetCheckLogin(_httpContextAccessor);
             ViewData["Title"] = "TorveTia";
             ViewData["KeyWords"] = "TorveTia";
             ViewData["Description"] = "TorveTia";
-            if (TableID < 0) RedirectToPage("Index");
-            if (projectNameEn == "") RedirectToPage("Index");
+            if (TableID < 0) return RedirectToPage("Index");
+            if (projectNameEn == "") return RedirectToPage("Index");
+            return Page();
         }
     }
 }

@@ -13,13 +13,14 @@ namespace TorveTia.Pages {
         {
             _httpContextAccessor = httpContextAccessor;
         }
-        public void OnGet()
+        public IActionResult OnGet()
         {
             LanguageKey = Language.LanguageDal.GetCheckLogin(_httpContextAccessor);
             ViewData["Title"] = "TorveTia";
             ViewData["KeyWords"] = "TorveTia";
             ViewData["Description"] = "TorveTia";
-            if (projectNameEn == "") RedirectToPage("Index");
+            if (projectNameEn == "") return RedirectToPage("Index");
+            return Page();
         }
     }
 }
