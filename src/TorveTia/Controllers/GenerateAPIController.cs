@@ -208,7 +208,7 @@ namespace TorveTia.Controllers
                     }
                     else if (GetSqlDbType(field.DataType).Contains("DateTime"))
                     {
-                        sb.AppendLine($"!DateTime.TryParse({field.FieldName}, out DateTime Date) ");
+                        sb.AppendLine($"!DateTime.TryParse({field.FieldName}, out _) ");
                     }
                     else
                     {
@@ -223,7 +223,7 @@ namespace TorveTia.Controllers
                     }
                     else if (GetSqlDbType(field.DataType).Contains("DateTime"))
                     {
-                        sb.AppendLine($"||!DateTime.TryParse({field.FieldName}, out DateTime Date) ");
+                        sb.AppendLine($"||!DateTime.TryParse({field.FieldName}, out _) ");
                     }
                     else
                     {
@@ -277,9 +277,9 @@ namespace TorveTia.Controllers
             sb.AppendLine($"//{ TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ShuJuMoXingFuZhi")}");
             foreach (var field in fields)
             {
-                if (GetSqlDbType(field.FieldName) == "CreateUserID")
+                if (field.FieldName == "CreateUserID")
                 {
-                    sb.AppendLine("CreateUserID = AdminModel.AdminID");
+                    sb.AppendLine("CreateUserID = AdminModel.AdminID,");
                 }
                 else if (field.DataType.ToString() == "datetime")
                 {
@@ -370,7 +370,7 @@ namespace TorveTia.Controllers
                     }
                     else if (GetSqlDbType(field.DataType).Contains("DateTime"))
                     {
-                        sb.AppendLine($"!DateTime.TryParse({field.FieldName}, out DateTime Date) ");
+                        sb.AppendLine($"!DateTime.TryParse({field.FieldName}, out _) ");
                     }
                     else
                     {
@@ -383,9 +383,9 @@ namespace TorveTia.Controllers
                     {
                         sb.AppendLine($"||{field.FieldName}<0 ");
                     }
-                    else if (GetSqlDbType(field.DataType).Contains("datetime"))
+                    else if (GetSqlDbType(field.DataType).Contains("DateTime"))
                     {
-                        sb.AppendLine($"||!DateTime.TryParse({field.FieldName}, out DateTime Date) ");
+                        sb.AppendLine($"||!DateTime.TryParse({field.FieldName}, out _) ");
 
                     }
                     else
@@ -432,13 +432,13 @@ namespace TorveTia.Controllers
             sb.AppendLine($"// {TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ShuJuMoXingFuZhi")}");
             foreach (var field in fields)
             {
-                if (GetSqlDbType(field.FieldName) == "CreateUserID")
+                if (field.FieldName == "CreateUserID")
                 {
-                    sb.AppendLine("CreateUserID = AdminModel.AdminID");
+                    sb.AppendLine("CreateUserID = AdminModel.AdminID,");
                 }
-                else if (GetSqlDbType(field.FieldName) == "UpdateUserID")
+                else if (field.FieldName == "UpdateUserID")
                 {
-                    sb.AppendLine("UpdateUserID = AdminModel.AdminID");
+                    sb.AppendLine("UpdateUserID = AdminModel.AdminID,");
                 }
                 else if (field.DataType.ToString() == "datetime")
                 {
@@ -553,9 +553,9 @@ namespace TorveTia.Controllers
             sb.AppendLine($"//{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "BianLiBingShanChu")}");
             sb.AppendLine("foreach (var id in idList)");
             sb.AppendLine("{");
-            // ID keeps only the value returned by the last call. The response below is decided by
-            // that value and returns it as count and data.
-            sb.AppendLine("ID = Dal.Delete(id, UpdateUserID);");
+            // ID adds up the rows each call removed. The response below is decided by that sum
+            // and returns it as count and data.
+            sb.AppendLine("ID += Dal.Delete(id, UpdateUserID);");
 
             sb.AppendLine("}");
             sb.AppendLine("if (ID > 0)");
@@ -654,9 +654,9 @@ namespace TorveTia.Controllers
         }
 
         /// <summary>
-        /// Lowercases the stored type name. int maps to "Int", bigint to "BigInt", and varchar,
-        /// nvarchar and every other name map to "NVarChar". Callers only test Contains on the
-        /// result, so the distinction that matters is Int versus not-Int.
+        /// Lowercases the stored type name. int maps to "Int", bigint to "BigInt", datetime to
+        /// "DateTime", and varchar, nvarchar and every other name map to "NVarChar". Callers only
+        /// test Contains on the result: Int, DateTime or neither.
         /// </summary>
         static string GetSqlDbType(string dataType)
         {
@@ -670,6 +670,8 @@ namespace TorveTia.Controllers
                     return "NVarChar";
                 case "varchar":
                     return "NVarChar";
+                case "datetime":
+                    return "DateTime";
 
                 default:
                     return "NVarChar";

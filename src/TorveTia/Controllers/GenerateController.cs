@@ -212,7 +212,7 @@ namespace TorveTia.Controllers
                         cValue = "";  // 日期时间类型不设默认值
                         break;
                     default:
-                        cValue = "object";
+                        cValue = "";  // object 类型不设默认值
                         break;
                 }
             }

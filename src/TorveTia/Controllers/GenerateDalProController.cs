@@ -54,8 +54,12 @@ namespace TorveTia.Controllers
             {
                 return NotFound(new { success = false, message = TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "WeiZhaoDaoZhiDingBiao") });
             }
-            // Delete and GetModel generation throw when the table has no primary-key field. That
-            // exception is not caught here, so the case does not produce the success/message JSON.
+            // Delete and GetModel generation need a primary-key field, so a table without one
+            // answers 400 with the success/message JSON.
+            if (!table.Fields.Any(f => f.IsPrimaryKey))
+            {
+                return BadRequest(new { success = false, message = TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ZhuJianZiDuanWeiDingYi") });
+            }
             string dalCode = GenerateDalMethods(table,projectNameEn,_httpContextAccessor);
             return Ok(new { success = true, dalCode });
         }
@@ -427,6 +431,10 @@ namespace TorveTia.Controllers
                     return "VarChar";
                 case "ntext":
                     return "NText";
+                case "bit":
+                    return "Bit";
+                case "date":
+                    return "Date";
                 default:
                     return "NVarChar";
             }

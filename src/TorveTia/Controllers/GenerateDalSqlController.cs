@@ -79,6 +79,10 @@ namespace TorveTia.Controllers
             {
                 return NotFound(new { success = false, message = TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(),"WeiZhaoDaoZhiDingBiao") });
             }
+            if (!table.Fields.Any(f => f.IsPrimaryKey))
+            {
+                return BadRequest(new { success = false, message = TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ZhuJianZiDuanWeiDingYi") });
+            }
 
             string result = GenerateDalMethods(table, projectNameEn, _httpContextAccessor);
 
@@ -107,7 +111,7 @@ namespace TorveTia.Controllers
 
             // The order of these calls is the order of the methods in the output. Add needs no
             // primary key, but Update and each later generator throw when no field is flagged as
-            // key, and that exception propagates out of the action.
+            // key, so the action answers 400 before calling them.
             sb.AppendLine(GenerateAddMethod(table, _httpContextAccessor));
             sb.AppendLine();
 
@@ -145,10 +149,10 @@ namespace TorveTia.Controllers
             sb.AppendLine($"/// <returns>{TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "YingXiangHangShu")}</returns>");
             sb.AppendLine($"public int Add({table.TableName}Model Model)");
             sb.AppendLine("{");
-            var fieldNames = string.Join(", ", table.Fields.Select(f => $"[{f.FieldName}]"));
-            var paramNames = string.Join(", ", table.Fields.Select(f => $"@{f.FieldName}"));
-            // Every field, the primary key included, is inserted. The value Add returns is the
-            // scalar from select @@IDENTITY, converted to int.
+            var fieldNames = string.Join(", ", table.Fields.Where(f => !f.IsAutoIncrement).Select(f => $"[{f.FieldName}]"));
+            var paramNames = string.Join(", ", table.Fields.Where(f => !f.IsAutoIncrement).Select(f => $"@{f.FieldName}"));
+            // Every field but the identity one is inserted. The value Add returns is the scalar
+            // from select @@IDENTITY, converted to int.
             sb.AppendLine($"    string Sql = \"insert into [{table.TableName}] ({fieldNames}) VALUES ({paramNames}); select @@IDENTITY;\";");
             sb.AppendLine("    DbHelper SQLRUN = new DbHelper();");
             sb.AppendLine("    SqlParameter[] parameters =");
@@ -375,14 +379,16 @@ namespace TorveTia.Controllers
                 return "DateTime"; // 日期时间类型
             }
 
-            // Any type not listed, such as bit or date, binds as NVarChar.
+            // Any type not listed, such as float or text, binds as NVarChar.
             return dataType.ToLower() switch
             {
                 "int" => "Int",
                 "bigint" => "BigInt",
                 "nvarchar" => "NVarChar",
                 "varchar" => "VarChar",
-                "ntext" => "ntext",
+                "ntext" => "NText",
+                "bit" => "Bit",
+                "date" => "Date",
                 _ => "NVarChar" // 默认按照 NVarChar 处理
             };
         }

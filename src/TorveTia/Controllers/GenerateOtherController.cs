@@ -228,6 +228,7 @@ namespace TorveTia.Controllers
                 "bigint" => "BigInt",
                 "nvarchar" => "NVarChar",
                 "varchar" => "NVarChar",
+                "datetime" => "DateTime",
                 _ => "NVarChar",
             };
         }

@@ -57,6 +57,10 @@ namespace TorveTia.Controllers
             {
                 return NotFound(new { success = false, message = TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "WeiZhaoDaoZhiDingBiao") });
             }
+            if (!table.Fields.Any(f => f.IsPrimaryKey))
+            {
+                return BadRequest(new { success = false, message = TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ZhuJianZiDuanWeiDingYi") });
+            }
 
             // 生成语句
             var insertSql = GenerateInsertProcedure(table, projectNameEn, _httpContextAccessor);
@@ -98,8 +102,8 @@ namespace TorveTia.Controllers
             sb.Remove(sb.Length - Environment.NewLine.Length - 1, 1); // 删除最后一个逗号
             sb.AppendLine("as");
             sb.AppendLine("begin");
-            sb.AppendLine($"    insert into [dbo].[{table.TableName}] ({string.Join(", ", table.Fields.Select(f => "[" + f.FieldName + "]"))})");
-            sb.AppendLine($"    values ({string.Join(", ", table.Fields.Select(f => "@" + f.FieldName))})");
+            sb.AppendLine($"    insert into [dbo].[{table.TableName}] ({string.Join(", ", table.Fields.Where(f => !f.IsAutoIncrement).Select(f => "[" + f.FieldName + "]"))})");
+            sb.AppendLine($"    values ({string.Join(", ", table.Fields.Where(f => !f.IsAutoIncrement).Select(f => "@" + f.FieldName))})");
             sb.AppendLine("    return @@identity");
             sb.AppendLine("end");
             return sb.ToString();
@@ -150,7 +154,7 @@ namespace TorveTia.Controllers
             sb.AppendLine($"    @{primaryKey.FieldName} {ConvertToSqlType(primaryKey)},");
             foreach (var field in table.Fields.Where(f => !f.IsPrimaryKey))
             {
-                sb.AppendLine($"    @{field.FieldName} {ConvertToSqlType(field)}{(field.IsNotNull ? " NOT NULL" : "")},");
+                sb.AppendLine($"    @{field.FieldName} {ConvertToSqlType(field)},");
             }
             sb.Remove(sb.Length - Environment.NewLine.Length - 1, 1); // 删除最后一个逗号
             sb.AppendLine("AS");
@@ -251,7 +255,7 @@ namespace TorveTia.Controllers
             sb.AppendLine($"--BY:");
             sb.AppendLine($"--DateTime:{DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")}");
             sb.AppendLine($"------------------------------------");
-            sb.AppendLine($"Create Procedure [dbo].[{table.TableName}_Get]");
+            sb.AppendLine($"Create Procedure [dbo].[{table.TableName}_Search]");
             sb.AppendLine("    @StartRecord int, ");
             sb.AppendLine("    @EndRecord int,");
             sb.AppendLine("    @Title nvarchar(50),");
@@ -291,7 +295,7 @@ namespace TorveTia.Controllers
             sb.AppendLine($"--BY:");
             sb.AppendLine($"--DateTime:{DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")}");
             sb.AppendLine($"------------------------------------");
-            sb.AppendLine($"Create Procedure [dbo].[{table.TableName}_GetCount]");
+            sb.AppendLine($"Create Procedure [dbo].[{table.TableName}_SearchCount]");
             sb.AppendLine("    @Title nvarchar(50),");
             sb.AppendLine("    @BigID int");
             sb.AppendLine("as");
@@ -316,11 +320,11 @@ namespace TorveTia.Controllers
         {
             string sqlType;
             var FieldDataType = field.DataType.ToLower();
-            if (FieldDataType.Contains("varchar") || FieldDataType.Contains("nvarchar"))
+            if (FieldDataType.Contains("varchar(") || FieldDataType.Contains("nvarchar("))
             {
                 return field.DataType;
             }
-            if (FieldDataType.Contains("decimal"))
+            if (FieldDataType.Contains("decimal("))
             {
                 return field.DataType;
             }
@@ -344,8 +348,11 @@ namespace TorveTia.Controllers
                 case "float":
                     sqlType = "float";
                     break;
+                case "decimal":
+                    sqlType = "decimal(18,2)";
+                    break;
                 case "double":
-                    sqlType = "double";
+                    sqlType = "float";
                     break;
                 case "datetime":
                     sqlType = "datetime";
@@ -371,7 +378,7 @@ namespace TorveTia.Controllers
         }
         static int GetLength(string defaultValue, int defaultLength)
         {
-            if (defaultValue.StartsWith("nvarchar") || defaultValue.StartsWith("varchar"))
+            if (defaultValue != null && (defaultValue.StartsWith("nvarchar") || defaultValue.StartsWith("varchar")))
             {
                 var str = defaultValue.Split('(').Last().Split(')').First();
                 if (int.TryParse(str, out int length))

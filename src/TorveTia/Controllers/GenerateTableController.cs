@@ -72,7 +72,7 @@ namespace TorveTia.Controllers
                 string primaryKey = field.IsPrimaryKey ? "PRIMARY KEY" : "";
                 string notNull = field.IsNotNull ? "NOT NULL" : "";
                 string identity = field.IsAutoIncrement ? "IDENTITY(1,1)" : "";
-                string defaultIF = field.DefaultValue != "" ? "DEFAULT" : "";
+                string defaultIF = !string.IsNullOrEmpty(GetDefaultValue(field)) ? "DEFAULT" : "";
                 sb.AppendLine($"    [{field.FieldName}] {type} {identity} {notNull} {primaryKey} {defaultIF} {GetDefaultValue(field)} ,");
             }
             // The final comma sits just before Environment.NewLine. With no fields it would remove
@@ -114,6 +114,10 @@ namespace TorveTia.Controllers
             {
                 return NotFound(new { success = false, message = TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "WeiZhaoDaoZhiDingBiao") });
             }
+            if (!table.Fields.Any(f => f.IsPrimaryKey))
+            {
+                return BadRequest(new { success = false, message = TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ZhuJianZiDuanWeiDingYi") });
+            }
             string createTableSql = GenerateCreateTableLogSql(table, _httpContextAccessor);
             string extendedPropertiesSql = GenerateExtendedPropertiesLogSql(table, _httpContextAccessor);
             string insertProcedure = GenerateInsertProcedure(table, _httpContextAccessor);
@@ -138,7 +142,7 @@ namespace TorveTia.Controllers
                 
                 string type = ConvertToSqlType(field);
                 string notNull = field.IsNotNull ? "NOT NULL" : "";
-                string defaultIF = field.DefaultValue != "" ? "DEFAULT" : "";
+                string defaultIF = !string.IsNullOrEmpty(GetDefaultValue(field)) ? "DEFAULT" : "";
                 sb.AppendLine($"    [{field.FieldName}] {type}  {notNull}  {defaultIF} {GetDefaultValue(field)} ,");
             }
             // The fixed LogAbout line always ends with a comma, so this removal has a comma to
@@ -172,7 +176,7 @@ namespace TorveTia.Controllers
         public static string GenerateInsertProcedure(ProjectTableModel table, IHttpContextAccessor _httpContextAccessor)
         {
             // Only the first primary key field is used in the WHERE clause. With none, this
-            // throws, and GenerateTableLogSql does not catch it.
+            // throws; GenerateTableLogSql answers 400 before calling it.
             var fieldName = table.Fields.FirstOrDefault(f => f.IsPrimaryKey);
             if (fieldName == null)
                 throw new InvalidOperationException("Table must have a primary key field.");
@@ -196,7 +200,7 @@ namespace TorveTia.Controllers
             sb.AppendLine($"    insert into [dbo].[{table.TableName}Log] ([LogDate],[LogUserID],[LogAbout],{string.Join(", ", table.Fields.Select(f => "[" + f.FieldName + "]"))})");
             // @UserID and @fanhui are not declared here and must come from the procedure this text
             // is pasted into. LogAbout gets two translated texts joined with no separator.
-            sb.AppendLine($"    select  getdate(),@UserID,'{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "GengXing")}{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ZhuShi")}',{string.Join(", ", table.Fields.Select(f => f.FieldName ?? ""))} from {table.TableName} where {fieldName.FieldName}=@fanhui");
+            sb.AppendLine($"    select  getdate(),@UserID,'{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "GengXing")}{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ZhuShi")}',{string.Join(", ", table.Fields.Select(f => "[" + f.FieldName + "]"))} from [dbo].[{table.TableName}] where [{fieldName.FieldName}]=@fanhui");
             return sb.ToString();
         }
 
@@ -205,13 +209,13 @@ namespace TorveTia.Controllers
         {
             // 简单的类型转换
             string lowerCaseType = field.DataType.ToLower();
-            // Any type containing varchar or decimal is returned exactly as typed, keeping its
-            // length or precision, e.g. "nvarchar(100)" or "decimal(10,4)".
-            if (lowerCaseType.Contains("varchar") || lowerCaseType.Contains("nvarchar"))
+            // A varchar or decimal with its length or precision is returned exactly as typed,
+            // e.g. "nvarchar(100)" or "decimal(10,4)"; a bare name takes the switch below.
+            if (lowerCaseType.Contains("varchar(") || lowerCaseType.Contains("nvarchar("))
             {
                 return field.DataType;
             }
-            if (lowerCaseType.Contains("decimal"))
+            if (lowerCaseType.Contains("decimal("))
             {
                 return field.DataType;
             }
@@ -232,7 +236,7 @@ namespace TorveTia.Controllers
                 case "float":
                     return "FLOAT";
                 case "double":
-                    return "DOUBLE";
+                    return "FLOAT";
                 case "datetime":
                     return "DATETIME";
                 case "string":
@@ -268,7 +272,7 @@ namespace TorveTia.Controllers
         // 辅助方法：获取字段长度
         private int GetLength(string defaultValue, int defaultLength)
         {
-            if (defaultValue.StartsWith("nvarchar") || defaultValue.StartsWith("varchar"))
+            if (defaultValue != null && (defaultValue.StartsWith("nvarchar") || defaultValue.StartsWith("varchar")))
             {
                 // Takes the text between the last "(" and the next ")". For "nvarchar(64)" that is
                 // "64".
