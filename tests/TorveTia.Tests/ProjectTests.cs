@@ -72,6 +72,10 @@ namespace TorveTia.Tests
             Assert.Equal(404, (int)unknown.StatusCode);
             Assert.Equal(400, (int)(await app.PostForm("/api/ProjectTable/Delete", ("projectNameEn", "Shop"))).StatusCode);
             Assert.Equal(404, (int)(await app.PostForm("/api/ProjectTable/Delete", ("projectNameEn", "Nothing"), ("ids", "1"))).StatusCode);
+            // No table matched: the list's delete handler shows the code and message of a 200 answer
+            var noMatch = await app.Json(await app.PostForm("/api/ProjectTable/Delete", ("projectNameEn", "Shop"), ("ids", "9")));
+            Assert.Equal(404, noMatch.GetProperty("code").GetInt32());
+            Assert.Equal(1, (await app.GetJson("/api/ProjectTable/GetAllTables/Shop")).GetProperty("count").GetInt32());
         }
 
         [Fact]
@@ -83,6 +87,7 @@ namespace TorveTia.Tests
             Assert.Equal(200, (int)copy.StatusCode);
             var copied = (await app.GetJson("/api/ProjectTable/GetTable/Blog/1")).GetProperty("data");
             Assert.Equal("Orders_Copy", copied.GetProperty("TableName").GetString());
+            Assert.Equal("Orders of the shop", copied.GetProperty("About").GetString());
             Assert.Equal("Price", copied.GetProperty("Fields")[2].GetProperty("FieldName").GetString());
         }
 

@@ -266,6 +266,17 @@ namespace TorveTia.Controllers
                     deletedIds.Add(id);
                 }
             }
+            // Nothing matched: code 404 in an answer the list's delete handler shows
+            if (deletedIds.Count == 0)
+            {
+                return Ok(new ApiResponse.ApiResponse<int>
+                {
+                    code = 404,
+                    msg = TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor), "WeiZhaoDaoZhiDingBiao"),
+                    count = 0,
+                    data = 0
+                });
+            }
 
             string updatedJson = JsonSerializer.Serialize(list, new JsonSerializerOptions { WriteIndented = true });
             await System.IO.File.WriteAllTextAsync(filePath, updatedJson);
@@ -337,6 +348,7 @@ namespace TorveTia.Controllers
                     TableID = newTableID,
                     TableName = table.TableName + "_" + TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "FuZhi"), // "FuZhi"
                     Remarks = table.Remarks,
+                    About = table.About,
                     SortOrder = targetList.Count + 1,
                     Fields = table.Fields.Select(f => new Field
                     {
