@@ -79,8 +79,8 @@ namespace TorveTia.Tests
             using var app = new TestApp();
             var about = await app.Client.GetStringAsync("/About");
             Assert.Contains("projectNameEn=${encodeURIComponent(field.ProjectNameEn)}", about);
-            Assert.Contains("<h3>${esc(field.ProjectNameEn)}</h3>", about);
-            Assert.Contains("<cite>${esc(field.ProjectNameCn)}</cite>", about);
+            Assert.Contains("<h3>${layui.util.escape(field.ProjectNameEn)}</h3>", about);
+            Assert.Contains("<cite>${layui.util.escape(field.ProjectNameCn)}</cite>", about);
             Assert.Contains("<ul class=\"layui-row layui-col-space10 ct2_hd\" id=\"Category\">", about);
             Assert.Contains("projectNameEn={{encodeURIComponent(d.ProjectNameEn)}}", await app.Client.GetStringAsync("/Project"));
             var copy = await app.Client.GetStringAsync("/Project/ProjectTableCopy?projectNameEn=Shop");
