@@ -16,7 +16,7 @@ namespace Language
         /// <returns>返回验证后的Cookie值</returns>
         public static string GetCheckLogin(IHttpContextAccessor httpContextAccessor)
         {
-            string Cookie2 = "";
+            string languageKey = "";
 
             try
             {
@@ -34,7 +34,7 @@ namespace Language
                 {
                     if (cookieValue != "")
                     {
-                        Cookie2 = cookieValue; // 直接使用Cookie值
+                        languageKey = cookieValue; // 直接使用Cookie值
                     }
                     else
                     {
@@ -54,7 +54,7 @@ namespace Language
                 httpContextAccessor.HttpContext?.Response.Redirect("/Languages"); // 异常时跳转到语言选择页面
             }
 
-            return Cookie2; // 返回处理后的Cookie值
+            return languageKey; // 返回处理后的Cookie值
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace Language
         /// <returns>返回Cookie值或默认英文标识"en"</returns>
         public static string GetCookie(IHttpContextAccessor httpContextAccessor)
         {
-            string Cookie2 = "";
+            string languageKey = "";
 
             try
             {
@@ -85,25 +85,25 @@ namespace Language
                 {
                     if (cookieValue != "")
                     {
-                        Cookie2 = cookieValue; // 直接使用Cookie值
+                        languageKey = cookieValue; // 直接使用Cookie值
                     }
                     else
                     {
-                        Cookie2 = "en"; // Cookie为空时默认英文
+                        languageKey = "en"; // Cookie为空时默认英文
                     }
                 }
                 else
                 {
-                    Cookie2 = "en"; // Cookie不存在时默认英文
+                    languageKey = "en"; // Cookie不存在时默认英文
                 }
             }
             catch (Exception ex)
             {
                 Console.WriteLine("登录验证失败: " + ex.Message);
-                Cookie2 = "en"; // 异常时默认英文
+                languageKey = "en"; // 异常时默认英文
             }
 
-            return Cookie2; // 返回处理后的Cookie值
+            return languageKey; // 返回处理后的Cookie值
         }
     }
 }

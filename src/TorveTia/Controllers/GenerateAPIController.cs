@@ -86,10 +86,10 @@ namespace TorveTia.Controllers
             }
 
             // 生成方法
-            string methodsHtml = GenerateMethods(table, projectNameEn, _httpContextAccessor);
+            string methodsCode = GenerateMethods(table, projectNameEn, _httpContextAccessor);
             // The generated source is returned under "GetCode", with the same success flag shape
             // as the 404 bodies above.
-            return Ok(new { success = true, GetCode = methodsHtml });
+            return Ok(new { success = true, GetCode = methodsCode });
         }
 
         /// <summary>
@@ -162,10 +162,10 @@ namespace TorveTia.Controllers
             sb.AppendLine($"public ActionResult<ApiResponse<int>> Add(");
             // Counts emitted fields so that only the first one goes without a leading comma here,
             // and without a leading "||" in the guard below.
-            int iii = 0;
+            int i = 0;
             foreach (var field in fields)
             {
-                if (iii == 0)
+                if (i == 0)
                 {
                     // GetSqlDbType returns "Int" for int and "BigInt" for bigint, and both contain
                     // "Int". So both become int parameters, and every other type becomes a string.
@@ -189,7 +189,7 @@ namespace TorveTia.Controllers
                         sb.AppendLine($",[FromForm] string {field.FieldName} ");
                     }
                 }
-                iii++;
+                i++;
             }
             sb.AppendLine(")");
             sb.AppendLine("{");
@@ -197,10 +197,10 @@ namespace TorveTia.Controllers
             // The generated guard joins one test per field with "||". Any negative int or blank
             // string answers HTTP 400 with code 400.
             sb.AppendLine($"if (");
-            iii = 0;
+            i = 0;
             foreach (var field in fields)
             {
-                if (iii == 0)
+                if (i == 0)
                 {
                     if (GetSqlDbType(field.DataType).Contains("Int"))
                     {
@@ -230,7 +230,7 @@ namespace TorveTia.Controllers
                         sb.AppendLine($"||string.IsNullOrWhiteSpace({field.FieldName}) ");
                     }
                 }
-                iii++;
+                i++;
             }
             sb.AppendLine(")");
             sb.AppendLine("{");
@@ -281,7 +281,7 @@ namespace TorveTia.Controllers
                 {
                     sb.AppendLine("CreateUserID = AdminModel.AdminID,");
                 }
-                else if (field.DataType.ToString() == "datetime")
+                else if (field.DataType == "datetime")
                 {
                     sb.AppendLine($"{field.FieldName}=DateTime.Parse({field.FieldName}),// {field.Description} ");
 
@@ -327,10 +327,10 @@ namespace TorveTia.Controllers
             sb.AppendLine($"//{ TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "POSTXiuGaiZhuShi")}");
             sb.AppendLine("[HttpPost(\"Update\")]");
             sb.AppendLine("public ActionResult<ApiResponse<int>> Update(");
-            int iii = 0;
+            int i = 0;
             foreach (var field in fields)
             {
-                if (iii == 0)
+                if (i == 0)
                 {
                     if (GetSqlDbType(field.DataType).Contains("Int"))
                     {
@@ -352,17 +352,17 @@ namespace TorveTia.Controllers
                         sb.AppendLine($",[FromForm] string {field.FieldName} ");
                     }
                 }
-                iii++;
+                i++;
             }
             sb.AppendLine(")");
             sb.AppendLine("{");
             // Unlike Add, the generated comments in this action have a space after "//".
             sb.AppendLine($"// {TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "JianChaCanShuWeiKong")}");
             sb.AppendLine("if (");
-            iii = 0;
+            i = 0;
             foreach (var field in fields)
             {
-                if (iii == 0)
+                if (i == 0)
                 {
                     if (GetSqlDbType(field.DataType).Contains("Int"))
                     {
@@ -393,7 +393,7 @@ namespace TorveTia.Controllers
                         sb.AppendLine($"||string.IsNullOrWhiteSpace({field.FieldName}) ");
                     }
                 }
-                iii++;
+                i++;
             }
             sb.AppendLine(")");
             sb.AppendLine("{");
@@ -440,7 +440,7 @@ namespace TorveTia.Controllers
                 {
                     sb.AppendLine("UpdateUserID = AdminModel.AdminID,");
                 }
-                else if (field.DataType.ToString() == "datetime")
+                else if (field.DataType == "datetime")
                 {
                     sb.AppendLine($"{field.FieldName}=DateTime.Parse({field.FieldName}),// {field.Description} ");
 
@@ -485,16 +485,16 @@ namespace TorveTia.Controllers
             sb.AppendLine($"//{ TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "POSTShanChuZhuShi")}");
             sb.AppendLine("[HttpPost(\"Delete\")]");
             sb.AppendLine($"public ActionResult<ApiResponse<int>> Delete(");
-            int iii = 0;
-            string field1 = "";
+            int i = 0;
+            string idsParameter = "";
             foreach (var field in fields)
             {
-                if (iii == 0)
+                if (i == 0)
                 {
                     if (GetSqlDbType(field.DataType).Contains("Int"))
                     {
                         sb.AppendLine($"[FromForm] string {field.FieldName}s ");
-                        field1 = field.FieldName + "s";
+                        idsParameter = field.FieldName + "s";
                         // Both branches emit the same string parameter and stop after the first
                         // field, so the field's type does not change the signature.
                         break;
@@ -502,12 +502,12 @@ namespace TorveTia.Controllers
                     else
                     {
                         sb.AppendLine($"[FromForm] string {field.FieldName}s ");
-                        field1 = field.FieldName + "s";
+                        idsParameter = field.FieldName + "s";
                         break;
                     }
 
                 }
-                iii++;
+                i++;
 
             }
 
@@ -517,7 +517,7 @@ namespace TorveTia.Controllers
             sb.AppendLine($"if (");
             // Only a null, empty or whitespace list is rejected here. A list whose entries are all
             // non-numeric passes this check.
-            sb.AppendLine($"string.IsNullOrWhiteSpace({field1}) ");
+            sb.AppendLine($"string.IsNullOrWhiteSpace({idsParameter}) ");
 
             sb.AppendLine(")");
             sb.AppendLine("{");
@@ -546,7 +546,7 @@ namespace TorveTia.Controllers
             sb.AppendLine($"//{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "DouHaoZhiFuZhuanLieBiao")}");
             // Entries are trimmed, and any entry that does not parse as int is dropped without
             // error. For example, "3, 5,x" gives [3, 5].
-            sb.AppendLine($"var idList = {field1}.Split(',').Where(id => int.TryParse(id.Trim(), out _)).Select(id => int.Parse(id.Trim())).ToList();");
+            sb.AppendLine($"var idList = {idsParameter}.Split(',').Where(id => int.TryParse(id.Trim(), out _)).Select(id => int.Parse(id.Trim())).ToList();");
             sb.AppendLine($"//{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ChuShiHuaBianLiang")}");
             sb.AppendLine(" var removedIds = new List<int>();");
             sb.AppendLine(" int ID = 0;");

@@ -177,8 +177,8 @@ namespace TorveTia.Controllers
         {
             // Only the first primary key field is used in the WHERE clause. With none, this
             // throws; GenerateTableLogSql answers 400 before calling it.
-            var fieldName = table.Fields.FirstOrDefault(f => f.IsPrimaryKey);
-            if (fieldName == null)
+            var primaryKeyField = table.Fields.FirstOrDefault(f => f.IsPrimaryKey);
+            if (primaryKeyField == null)
                 throw new InvalidOperationException("Table must have a primary key field.");
 
             var sb = new StringBuilder();
@@ -200,7 +200,7 @@ namespace TorveTia.Controllers
             sb.AppendLine($"    insert into [dbo].[{table.TableName}Log] ([LogDate],[LogUserID],[LogAbout],{string.Join(", ", table.Fields.Select(f => "[" + f.FieldName + "]"))})");
             // @UserID and @fanhui are not declared here and must come from the procedure this text
             // is pasted into. LogAbout gets two translated texts joined with no separator.
-            sb.AppendLine($"    select  getdate(),@UserID,'{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "GengXing")}{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ZhuShi")}',{string.Join(", ", table.Fields.Select(f => "[" + f.FieldName + "]"))} from [dbo].[{table.TableName}] where [{fieldName.FieldName}]=@fanhui");
+            sb.AppendLine($"    select  getdate(),@UserID,'{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "GengXing")}{TranslationService.GetTranslation(Language.LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "ZhuShi")}',{string.Join(", ", table.Fields.Select(f => "[" + f.FieldName + "]"))} from [dbo].[{table.TableName}] where [{primaryKeyField.FieldName}]=@fanhui");
             return sb.ToString();
         }
 
