@@ -205,7 +205,7 @@ namespace TorveTia.Controllers
             builder.AppendLine("    SqlParameter[] parameters =");
             builder.AppendLine("    {");
             builder.AppendLine($"                new SqlParameter(\"@{primaryKeyField.FieldName}\", SqlDbType.{GetSqlDbType(primaryKeyField.DataType)}, {arrayLength}) {{ Value = {primaryKeyField.FieldName} }},");
-            builder.AppendLine($"                new SqlParameter(\"@UpdateUserID\", SqlDbType.Int,{4}) {{ Value = UpdateUserID }}");
+            builder.AppendLine($"                new SqlParameter(\"@UpdateUserID\", SqlDbType.Int,4) {{ Value = UpdateUserID }}");
             builder.AppendLine("            };");
             builder.AppendLine($"    return SQLRUN.ExecuteStoredProcedureReturnValue(\"{table.TableName}_Delete\", parameters);");
             builder.AppendLine("}");
@@ -219,7 +219,7 @@ namespace TorveTia.Controllers
         /// </summary>
         public static string GenerateGetModelMethod(ProjectTableModel table, IHttpContextAccessor _httpContextAccessor)
         {
-            System.Text.StringBuilder dalBuilder = new System.Text.StringBuilder();
+            StringBuilder dalBuilder = new StringBuilder();
             var primaryKeyField = table.Fields.FirstOrDefault(f => f.IsPrimaryKey);
             if (primaryKeyField == null)
             {

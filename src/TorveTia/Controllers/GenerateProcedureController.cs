@@ -52,7 +52,7 @@ namespace TorveTia.Controllers
 
             // 读取文件内容并解析为数组
             string json = await System.IO.File.ReadAllTextAsync(filePath);
-            var table = JsonSerializer.Deserialize<List<ProjectTableList.ProjectTableModel>>(json).FirstOrDefault(t => t.TableName == tableName); ;
+            var table = JsonSerializer.Deserialize<List<ProjectTableList.ProjectTableModel>>(json).FirstOrDefault(t => t.TableName == tableName);
             if (table == null)
             {
                 return NotFound(new { success = false, message = TranslationService.GetTranslation(LanguageDal.GetCookie(_httpContextAccessor).ToLower(), "WeiZhaoDaoZhiDingBiao") });

@@ -40,7 +40,7 @@ namespace TorveTia.Pages
             try
             {
                 HttpResponseMessage response = await client.GetAsync(url); // 发送 GET 请求
-                if (response!.IsSuccessStatusCode)
+                if (response.IsSuccessStatusCode)
                 {
                     // For example, language "en" gives ".../Show/?Language=en".
                     url = url + "?Language=" + LanguageKey;

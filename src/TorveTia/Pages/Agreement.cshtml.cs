@@ -41,7 +41,7 @@ namespace TorveTia.Pages
 
                 // On success the browser is redirected to url unchanged. A failed status keeps
                 // url, and only an exception clears it.
-                if (response!.IsSuccessStatusCode)
+                if (response.IsSuccessStatusCode)
                 {
                     Response.Redirect(url);
                 }
